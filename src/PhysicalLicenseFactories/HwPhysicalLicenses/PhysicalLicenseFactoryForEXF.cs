@@ -1,0 +1,6 @@
+namespace Agilent.SA.PhysicalLicenses
+{
+    public class PhysicalLicenseFactoryForEXF : PhysicalLicenseFactoryForModelBase
+    {
+    }
+}
