@@ -8,6 +8,7 @@ namespace Agilent.SA.PhysicalLicenses
         None = 0,
         Winforms = 0x1,
         Wpf = 0x2,
+        All = Winforms | Wpf,
         WfmWpf = Winforms | Wpf
     }
 }
