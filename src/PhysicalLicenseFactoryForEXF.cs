@@ -1,5 +1,4 @@
 using System.Linq;
-using Agilent.SA.Licenses;
 using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses

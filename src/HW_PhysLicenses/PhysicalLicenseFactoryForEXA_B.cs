@@ -1,7 +1,6 @@
 namespace Agilent.SA.PhysicalLicenses
 {
     using Agilent.SA.PhysicalLicenseInterfaces;
-    using Agilent.SA.PhysicalLicenses.Essential;
     using System;
 
     // contains defs for entitlements and bundles for EXA. Implements ILicenseFactory

@@ -2,7 +2,7 @@ using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForM9421A : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForM9421A : PhysicalLicenseFactoryForModelBase
     {
         protected override void AddBundledAppLicenses()
         {

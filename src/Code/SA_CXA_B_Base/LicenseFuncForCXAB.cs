@@ -1,6 +1,5 @@
 using System;
 using Agilent.SA.PhysicalLicenseInterfaces;
-using Agilent.SA.Licensing;
 
 namespace Agilent.SA.PhysicalLicenses
 {

@@ -1,6 +1,5 @@
 using System;
 using Agilent.SA.PhysicalLicenseInterfaces;
-using Agilent.SA.Utilities;
 
 
 // NOTE: This class file is shared via "soft link" under several different project file structures.

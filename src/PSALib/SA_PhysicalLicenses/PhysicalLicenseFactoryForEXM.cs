@@ -1,6 +1,6 @@
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForEXM : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForEXM : PhysicalLicenseFactoryForModelBase
     {
         #region constructor
 

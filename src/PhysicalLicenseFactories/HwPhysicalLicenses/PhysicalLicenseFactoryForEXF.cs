@@ -1,6 +1,6 @@
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForEXF : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForEXF : PhysicalLicenseFactoryForModelBase
     {
     }
 }

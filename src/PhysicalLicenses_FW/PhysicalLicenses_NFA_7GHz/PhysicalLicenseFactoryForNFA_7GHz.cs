@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Agilent.SA.Licenses;
 using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses

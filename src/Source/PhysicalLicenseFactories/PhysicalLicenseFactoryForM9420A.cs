@@ -7,7 +7,7 @@ namespace Agilent.SA.PhysicalLicenses
 {
     //-----------------------------------------------------------------------------------
 
-    public class PhysicalLicenseFactoryForM9420A : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForM9420A : PhysicalLicenseFactoryForModelBase
     {
         protected override string baseProd { get { return "M9420A"; } }
 

@@ -1,5 +1,4 @@
 using System;
-using Licensing = Agilent.SA.LicensesFramework;
 using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses

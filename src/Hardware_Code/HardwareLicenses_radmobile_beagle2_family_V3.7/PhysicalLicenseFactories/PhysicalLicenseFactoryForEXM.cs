@@ -1,9 +1,8 @@
-using Agilent.SA.Licensing;
 using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForEXM : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForEXM : PhysicalLicenseFactoryForModelBase
     {
         protected override string baseProd
         {

@@ -5,7 +5,7 @@ namespace Agilent.SA.PhysicalLicenses
     /// <summary>
     /// Provides a license IdDictionary for the EXM that is initialized at runtime by using the data from the Hardware feature list
     /// </summary>
-    public class PhysicalLicenseFactoryForEXM : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForEXM : PhysicalLicenseFactoryForModelBase
     {
         /// <summary>
         /// Add the hardware feature filters and software feature filters for EXM

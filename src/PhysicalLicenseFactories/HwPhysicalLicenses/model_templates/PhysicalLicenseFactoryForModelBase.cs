@@ -182,7 +182,7 @@ namespace Agilent.SA.PhysicalLicenses
         // Typical use case:
         //    AddFeatureWithOptCombosAfterEnhLookup("SA", "Spectrum Analyzer"),
         //    AddFeatureWithOptCombosAfterEnhLookup("UNIV", "Vector"),
-        protected void AddFeatureWithOptCombosAfterEnhLookup(string baseFeature, string baseDescription, string version,
+        protected void AddFeatureWithOptCombosAfterEnhLookup(string baseFeature, string baseDescription, string version = "*",
             EnablesUiType enablesUI = EnablesUiType.NONE, PhysicalLicenseOS requiredOS = PhysicalLicenseOS.LinuxOrWindows, int defaultTrialBetaLevel = int.MaxValue)
         {
             EnhancementVersionToLevelTable enhLevelTable = null;
@@ -378,8 +378,13 @@ namespace Agilent.SA.PhysicalLicenses
         }
 
         #region Hide the internals
-        protected void AddSwFeatureFilterInfo(string feature, bool usesStandardSuffixes, RequiredUiType uiType, PhysicalLicenseOS os, FirmwareVersionIdentifier initialNPI)
+        protected void AddSwFeatureFilterInfo(string feature, bool limitOptCombos = false, RequiredUiType requiredUiType = RequiredUiType.None,
+            PhysicalLicenseOS enablingOsTypes = PhysicalLicenseOS.LinuxOrWindows, FirmwareVersionIdentifier validatedForFwRev = default(FirmwareVersionIdentifier))
         {
+            bool usesStandardSuffixes = limitOptCombos;
+            RequiredUiType uiType = requiredUiType;
+            PhysicalLicenseOS os = enablingOsTypes;
+            FirmwareVersionIdentifier initialNPI = validatedForFwRev;
             // if this is a place holder, then we need to duplicate this feature across all model based prefixes
             if (feature.StartsWith(GenericModelAppPrefix))
             {
@@ -433,7 +438,7 @@ namespace Agilent.SA.PhysicalLicenses
         }
 
         // Hardware features have the versioning suffix. These are the base directory names
-        protected void AddHwFeatureFilterInfo(string feature, FirmwareVersionIdentifier initialNPI, RequiredUiType uiType = RequiredUiType.None, PhysicalLicenseOS os = PhysicalLicenseOS.LinuxOrWindows)
+        protected void AddHwFeatureFilterInfo(string feature, FirmwareVersionIdentifier initialNPI = default(FirmwareVersionIdentifier), RequiredUiType uiType = RequiredUiType.None, PhysicalLicenseOS os = PhysicalLicenseOS.LinuxOrWindows)
         {
             AddFilterInfo(feature, uiType, os, initialNPI);
         }

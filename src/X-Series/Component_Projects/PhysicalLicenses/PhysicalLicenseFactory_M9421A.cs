@@ -3,7 +3,7 @@ using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForM9421A : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForM9421A : PhysicalLicenseFactoryForModelBase
     {
         protected override string baseProd => "M9421A";
         #region miscellaneous hardware options

@@ -3,7 +3,7 @@ using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForEXF : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForEXF : PhysicalLicenseFactoryForModelBase
     {
         protected override string baseProd
         {

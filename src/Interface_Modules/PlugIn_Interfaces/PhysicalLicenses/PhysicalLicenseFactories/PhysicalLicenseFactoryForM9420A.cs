@@ -5,7 +5,7 @@ namespace Agilent.SA.PhysicalLicenses
     /// <summary>
     /// PhysicalLicenseFactory for M9420A
     /// </summary>
-    public class PhysicalLicenseFactoryForM9420A : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForM9420A : PhysicalLicenseFactoryForModelBase
     {
         /// <summary>
         /// Add model master line info (model name/nr chg during development or IL product line and master FW ver, cannt identify by unique ID)

@@ -5,7 +5,7 @@ using Agilent.SA.PhysicalLicenseInterfaces;
 
 namespace Agilent.SA.PhysicalLicenses
 {
-    public class PhysicalLicenseFactoryForM9421A : PhysicalLicenseFactoryForModelBase
+    public partial class PhysicalLicenseFactoryForM9421A : PhysicalLicenseFactoryForModelBase
     {
         //====================================================================
         // Add Master License List

@@ -1,5 +1,4 @@
 using System;
-using Licenses;
 using Agilent.SA.PhysicalLicenseInterfaces;
 using System.Resources;
 
