@@ -14,6 +14,7 @@ namespace Agilent.SA.PhysicalLicenseInterfaces
 
         #region Filters the model base checks
         OperatingSystem = 1L << 0,
+        OnlyOsFilterMatches = OperatingSystem,
         OS = OperatingSystem,
         UiFilter = 1L << 1,
         UI = UiFilter,
@@ -21,14 +22,17 @@ namespace Agilent.SA.PhysicalLicenseInterfaces
         FirmwareVersion = 1L << 2,
         FW = FirmwareVersion,
         FwRev = FirmwareVersion,
+        CheckExplicitFwRev = FirmwareVersion,
+        SfFwRev = FirmwareVersion,
+        Min_Version = FirmwareVersion,
         FIRMWARE = FirmwareVersion,
+        OsFirmware = OperatingSystem | FirmwareVersion,
         #endregion
 
         #region Other filters
         ALM = 1L << 3,
         Active = 1L << 4,
         BundleIndividuallyFound = 1L << 5,
-        CheckExplicitFwRev = 1L << 6,
         Collapse = 1L << 7,
         CountMatch = 1L << 8,
         DenyIfAnyPresent = 1L << 9,
@@ -45,7 +49,6 @@ namespace Agilent.SA.PhysicalLicenseInterfaces
         HwRevFilter = 1L << 20,
         InActOnly = 1L << 21,
         MasterList = 1L << 22,
-        Min_Version = 1L << 23,
         MisFilter = 1L << 24,
         Model = 1L << 25,
         ModelNumber = 1L << 26,
@@ -54,13 +57,10 @@ namespace Agilent.SA.PhysicalLicenseInterfaces
         NonExpiredOnly = 1L << 29,
         OnlyLicensesForThisProduct = 1L << 30,
         OnlyLicensesRequestableByDevice = 1L << 31,
-        OnlyOsFilterMatches = 1L << 32,
-        OsFirmware = 1L << 33,
         PhysicalFilters = 1L << 34,
         PluginDependency = 1L << 35,
         ProductModel = 1L << 36,
         ProductNumber = 1L << 37,
-        SfFwRev = 1L << 38,
         SwFilter = 1L << 39,
         TdrFilter = 1L << 40,
         USER_EXCLUDE = 1L << 41,
